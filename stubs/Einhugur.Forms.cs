@@ -19,7 +19,7 @@ namespace Einhugur.Forms
         {
             var app = (Application) Activator.CreateInstance (appType);
             app.Opening ();
-            var menus = NSApplication.SharedApplication.MainMenu.Items.Select (item => item.Submenu);
+            var menus = NSApplication.SharedApplication.MainMenu.Items.Select (item => item.Submenu).ToArray ();
             foreach (var menu in menus)
                 Console.WriteLine ($"\"{menu.Title}\": {string.Join (", ", menu.Items.Select (item => item.IsSeparator ? "-" : item.Title))}");
             app.Opened ();
