@@ -28,10 +28,6 @@ namespace getting_started
 
         }
 
-		/// <summary>
-		/// Signature takes EventArgs yet is stored as EventHandler&lt;MenuEventArgs&gt;, which C#
-		/// delegate variance allows.
-		/// </summary>
 		void QuitMenuItem_Action(object sender, System.EventArgs e)
 		{
 			base.Quit();
@@ -39,7 +35,6 @@ namespace getting_started
 
         protected override void Opened ()
         {
-            // Only local reference is dropped after Show; nothing here keeps the window object.
             MainWindow window = new MainWindow();
             window.Show ();
         }
