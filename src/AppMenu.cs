@@ -5,10 +5,6 @@ namespace getting_started
 {
 	public class AppMenu : NSMenu
 	{
-        /// <summary>
-        /// Static and reassigned per AppMenu; building a second menu replaces the item the App's
-        /// handler map was keyed on.
-        /// </summary>
         public static MenuItem QuitMenuItem;
 
 		public AppMenu (string title) : base(title)
