@@ -11,7 +11,6 @@ namespace getting_started
 
         protected override void SetupWindow (Window.WindowCreationParameters prm)
         {
-            // Left and Top are set, but InitialPlacement Center may override them.
             prm.Left = 200;
             prm.Top = 100;
             prm.Width = 600;
@@ -22,7 +21,6 @@ namespace getting_started
 
         protected override IEnumerable<Control> SetupControls ()
         {
-           // Arguments read as left, top, width, height: 80 wide and 23 tall at 10,23.
            textfield = new TextField(10,23,80,23);
            textfield.Text = "not edit no select";
            return new Control[] {textfield};
